@@ -6,39 +6,30 @@ namespace Shell32
     
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DSearchCommandEvents_SearchStartEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DSearchCommandEvents_SearchCompleteEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DSearchCommandEvents_SearchErrorEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DSearchCommandEvents_SearchRestoredEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DShellFolderViewEvents_SelectionChangedEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void DShellFolderViewEvents_EnumDoneEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate bool DShellFolderViewEvents_VerbInvokedEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate bool DShellFolderViewEvents_DefaultVerbInvokedEventHandler();
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate bool DShellFolderViewEvents_BeginDragEventHandler();
     
     [ComImport()]

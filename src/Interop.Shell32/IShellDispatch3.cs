@@ -1,0 +1,8 @@
+namespace Shell32;
+
+using System.Runtime.InteropServices;
+
+[TypeLibType(4176), ComImport, Guid("177160CA-BB5A-411C-841D-BD38FACDEAA0")]
+public interface IShellDispatch3 : IShellDispatch
+{
+}

@@ -1,0 +1,8 @@
+namespace Shell32;
+
+using System.Runtime.InteropServices;
+
+[ComImport, Guid("9BA05970-F6A8-11CF-A442-00A0C90A8F39"), CoClass(typeof(ShellFolderViewOCClass))]
+public interface ShellFolderViewOC : IFolderViewOC, DShellFolderViewEvents_Event
+{
+}
