@@ -5,6 +5,22 @@ using System.Runtime.InteropServices;
 [TypeLibType(4176), ComImport, Guid("D8F015C0-C278-11CE-A49E-444553540000")]
 public interface IShellDispatch
 {
+    [DispId(1610743808)]
+    object Application
+    {
+        [DispId(1610743808), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+
+    [DispId(1610743809)]
+    object Parent
+    {
+        [DispId(1610743809), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        get;
+    }
+
     [DispId(1610743810), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Folder NameSpace([In][MarshalAs(UnmanagedType.Struct)] object vDir);

@@ -10,11 +10,47 @@ namespace Shell32 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface IShellFolderViewDual {
         
+        /// <returns>Application</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+        object Application {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>Parent</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+        object Parent {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>Folder</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+        Shell32.Folder Folder {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <returns>FolderItems</returns>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743811)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Shell32.FolderItems SelectedItems();
+        
+        /// <returns>FolderItem</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+        Shell32.FolderItem FocusedItem {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <param name="pvfi">IN parameter: pvfi</param>
         /// <param name="dwFlags">IN parameter: dwFlags</param>
@@ -30,6 +66,23 @@ namespace Shell32 {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string PopupItemMenu([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shell32.FolderItem pfi, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vy);
+        
+        /// <returns>Script</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+        object Script {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>int: ShellFolderViewOptions flags</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+        int ViewOptions {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     /// <summary>
@@ -40,11 +93,47 @@ namespace Shell32 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface IShellFolderViewDual2 : Shell32.IShellFolderViewDual {
         
+        /// <returns>Application</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+        object Application {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>Parent</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+        object Parent {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>Folder</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+        Shell32.Folder Folder {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <returns>FolderItems</returns>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743811)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Shell32.FolderItems SelectedItems();
+        
+        /// <returns>FolderItem</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+        Shell32.FolderItem FocusedItem {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <param name="pvfi">IN parameter: pvfi</param>
         /// <param name="dwFlags">IN parameter: dwFlags</param>
@@ -60,6 +149,35 @@ namespace Shell32 {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string PopupItemMenu([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shell32.FolderItem pfi, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vy);
+        
+        /// <returns>Script</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+        object Script {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        /// <returns>int: ShellFolderViewOptions flags</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+        int ViewOptions {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        /// <returns>uint</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+        uint CurrentViewMode {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
         
         /// <param name="iRelative">IN parameter: iRelative</param>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809346)))]

@@ -10,6 +10,86 @@ namespace Shell32 {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
     public interface IShellLinkDual {
         
+        /// <returns>string</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+        string Path {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <returns>string</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+        string Description {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <returns>string</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+        string WorkingDirectory {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <returns>string</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743814)))]
+        string Arguments {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743814)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743814)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <returns>int</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+        int Hotkey {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
+        /// <returns>int</returns>
+        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743818)))]
+        int ShowCommand {
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743818)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743818)))]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            set;
+        }
+        
         /// <param name="fFlags">IN parameter: fFlags</param>
         [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743820)))]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -110,6 +110,126 @@ namespace Shell32
     public interface FolderItem
     {
         
+        [DispIdAttribute(1610743808)]
+        object Application
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743808)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743809)]
+        object Parent
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743809)]
+            get;
+        }
+        
+        [DispIdAttribute(0)]
+        string Name
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(0)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(0)]
+            set;
+        }
+        
+        [DispIdAttribute(1610743812)]
+        string Path
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(1610743812)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743813)]
+        object GetLink
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743813)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743814)]
+        object GetFolder
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743814)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743815)]
+        bool IsLink
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743815)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743816)]
+        bool IsFolder
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743816)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743817)]
+        bool IsFileSystem
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743817)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743818)]
+        bool IsBrowsable
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743818)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743819)]
+        System.DateTime ModifyDate
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743819)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            [DispIdAttribute(1610743819)]
+            set;
+        }
+        
+        [DispIdAttribute(1610743821)]
+        int Size
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743821)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743822)]
+        string Type
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(1610743822)]
+            get;
+        }
+        
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(1610743823)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -385,6 +505,126 @@ namespace Shell32
     [ComImport()]
     public interface FolderItem2 : FolderItem
     {
+        
+        [DispIdAttribute(1610743808)]
+        new object Application
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743808)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743809)]
+        new object Parent
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743809)]
+            get;
+        }
+        
+        [DispIdAttribute(0)]
+        new string Name
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(0)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(0)]
+            set;
+        }
+        
+        [DispIdAttribute(1610743812)]
+        new string Path
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(1610743812)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743813)]
+        new object GetLink
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743813)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743814)]
+        new object GetFolder
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [DispIdAttribute(1610743814)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743815)]
+        new bool IsLink
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743815)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743816)]
+        new bool IsFolder
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743816)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743817)]
+        new bool IsFileSystem
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743817)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743818)]
+        new bool IsBrowsable
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743818)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743819)]
+        new System.DateTime ModifyDate
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743819)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In()]
+            [DispIdAttribute(1610743819)]
+            set;
+        }
+        
+        [DispIdAttribute(1610743821)]
+        new int Size
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [DispIdAttribute(1610743821)]
+            get;
+        }
+        
+        [DispIdAttribute(1610743822)]
+        new string Type
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispIdAttribute(1610743822)]
+            get;
+        }
         
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(1610743823)]

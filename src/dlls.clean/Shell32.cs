@@ -60,6 +60,10 @@ namespace Shell32
     [ComImport, TypeLibType((short) 2), Guid("13709620-C279-11CE-A49E-444553540000"), ClassInterface((short) 0)]
     public class ShellClass : IShellDispatch, Shell
     {
+        [DispId(0x60020000)]
+        public virtual extern object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020001)]
+        public virtual extern object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Folder NameSpace([In, MarshalAs(UnmanagedType.Struct)] object vDir);
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
@@ -107,6 +111,32 @@ namespace Shell32
     [ComImport, DefaultMember("Name"), TypeLibType((short) 2), ClassInterface((short) 0), Guid("2FE352EA-FD1F-11D2-B1F4-00C04F8EEB3E")]
     public class ShellFolderItemClass : FolderItem2, ShellFolderItem
     {
+        [DispId(0x60020000)]
+        public virtual extern object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020001)]
+        public virtual extern object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020004)]
+        public virtual extern string Path { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020005)]
+        public virtual extern object GetLink { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020006)]
+        public virtual extern object GetFolder { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020007)]
+        public virtual extern bool IsLink { [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020008)]
+        public virtual extern bool IsFolder { [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020009)]
+        public virtual extern bool IsFileSystem { [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6002000a)]
+        public virtual extern bool IsBrowsable { [DispId(0x6002000a), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6002000b)]
+        public virtual extern DateTime ModifyDate { [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x6002000d)]
+        public virtual extern int Size { [DispId(0x6002000d), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x6002000e)]
+        public virtual extern string Type { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x6002000e), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000f)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FolderItemVerbs Verbs();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020010)]
@@ -120,12 +150,26 @@ namespace Shell32
     [ComImport, Guid("62112AA1-EBE4-11CF-A5FB-0020AFE7292D"), ClassInterface((short) 0), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType((short) 2)]
     public class ShellFolderViewClass : IShellFolderViewDual2, ShellFolderView, DShellFolderViewEvents_Event
     {
+        [DispId(0x60020000)]
+        public virtual extern object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020001)]
+        public virtual extern object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020002)]
+        public virtual extern Folder Folder { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern FolderItems SelectedItems();
+        [DispId(0x60020004)]
+        public virtual extern FolderItem FocusedItem { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectItem([MarshalAs(UnmanagedType.Struct), In] ref object pvfi, [In] int dwFlags);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)] [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string PopupItemMenu([In, MarshalAs(UnmanagedType.Interface)] FolderItem pfi, [MarshalAs(UnmanagedType.Struct), Optional, In] object vx, [In, MarshalAs(UnmanagedType.Struct), Optional] object vy);
+        [DispId(0x60020007)]
+        public virtual extern object Script { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020008)]
+        public virtual extern int ViewOptions { [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60030000)]
+        public virtual extern uint CurrentViewMode { [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
         public virtual extern void SelectItemRelative([In] int iRelative);
     }
@@ -152,6 +196,18 @@ namespace Shell32
     [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("11219420-1768-11D1-95BE-00609797EA4F")]
     public class ShellLinkObjectClass : IShellLinkDual, ShellLinkObject
     {
+        [DispId(0x60020000)]
+        public virtual extern string Path { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020002)]
+        public virtual extern string Description { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020004)]
+        public virtual extern string WorkingDirectory { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020006)]
+        public virtual extern string Arguments { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020008)]
+        public virtual extern int Hotkey { [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        [DispId(0x6002000a)]
+        public virtual extern int ShowCommand { [DispId(0x6002000a), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x6002000a), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(0x6002000c), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Resolve([In] int fFlags);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000d)]
@@ -208,11 +264,23 @@ namespace Shell32
     [ComImport, ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), Guid("1820FED0-473E-11D0-A96C-00C04FD705A2"), TypeLibType((short) 0x12), ClassInterface((short) 0)]
     public class WebViewFolderContentsClass : IShellFolderViewDual, WebViewFolderContents, DShellFolderViewEvents_Event
     {
+        [DispId(0x60020000)]
+        public virtual extern object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020001)]
+        public virtual extern object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020002)]
+        public virtual extern Folder Folder { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern FolderItems SelectedItems();
+        [DispId(0x60020004)]
+        public virtual extern FolderItem FocusedItem { [return: MarshalAs(UnmanagedType.Interface)] [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectItem([MarshalAs(UnmanagedType.Struct), In] ref object pvfi, [In] int dwFlags);
         [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string PopupItemMenu([MarshalAs(UnmanagedType.Interface), In] FolderItem pfi, [Optional, In, MarshalAs(UnmanagedType.Struct)] object vx, [Optional, MarshalAs(UnmanagedType.Struct), In] object vy);
+        [DispId(0x60020007)]
+        public virtual extern object Script { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x60020008)]
+        public virtual extern int ViewOptions { [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }
