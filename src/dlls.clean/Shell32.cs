@@ -172,6 +172,16 @@ namespace Shell32
         public virtual extern uint CurrentViewMode { [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
         public virtual extern void SelectItemRelative([In] int iRelative);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_SelectionChangedEventHandler SelectionChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_EnumDoneEventHandler EnumDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_VerbInvokedEventHandler VerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_DefaultVerbInvokedEventHandler DefaultVerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_BeginDragEventHandler BeginDrag;
     }
 
     [ComImport, Guid("9BA05971-F6A8-11CF-A442-00A0C90A8F39"), ClassInterface((short) 0), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType((short) 0x12)]
@@ -179,6 +189,16 @@ namespace Shell32
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetFolderView([In, MarshalAs(UnmanagedType.IDispatch)] object pdisp);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_SelectionChangedEventHandler SelectionChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_EnumDoneEventHandler EnumDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_VerbInvokedEventHandler VerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_DefaultVerbInvokedEventHandler DefaultVerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_BeginDragEventHandler BeginDrag;
     }
 
     [Guid("742A99A0-C77E-11D0-A32C-00A0C91EEDBA")]
@@ -282,5 +302,15 @@ namespace Shell32
         public virtual extern object Script { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020008)]
         public virtual extern int ViewOptions { [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_SelectionChangedEventHandler SelectionChanged;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_EnumDoneEventHandler EnumDone;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_VerbInvokedEventHandler VerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_DefaultVerbInvokedEventHandler DefaultVerbInvoked;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event DShellFolderViewEvents_BeginDragEventHandler BeginDrag;
     }
 }
