@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, Guid("4A3DF050-23BD-11D2-939F-00A0C91EEDBA")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("4A3DF050-23BD-11D2-939F-00A0C91EEDBA")]
 public interface DFConstraint
 {
     [DispId(1610743808)]

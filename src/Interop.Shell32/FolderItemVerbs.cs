@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, Guid("1F8352C0-50B0-11CF-960C-0080C7F4EE85")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("1F8352C0-50B0-11CF-960C-0080C7F4EE85")]
 public interface FolderItemVerbs : System.Collections.IEnumerable
 {
     [DispId(1610743808)]

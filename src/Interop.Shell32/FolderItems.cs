@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, Guid("744129E0-CBE5-11CE-8350-444553540000")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("744129E0-CBE5-11CE-8350-444553540000")]
 public interface FolderItems : System.Collections.IEnumerable
 {
     [DispId(1610743808)]

@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, Guid("C94F0AD0-F363-11D2-A327-00C04F8EEC7F")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("C94F0AD0-F363-11D2-A327-00C04F8EEC7F")]
 public interface FolderItems2 : FolderItems
 {
     [DispId(1610743808)]

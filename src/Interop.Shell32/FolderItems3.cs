@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, System.Reflection.DefaultMember("Verbs"), Guid("EAA7C309-BBEC-49D5-821D-64D966CB667F")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, System.Reflection.DefaultMember("Verbs"), Guid("EAA7C309-BBEC-49D5-821D-64D966CB667F")]
 public interface FolderItems3 : FolderItems2
 {
     [DispId(1610743808)]

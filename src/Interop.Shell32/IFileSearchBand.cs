@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4176), ComImport, Guid("2D91EEA1-9932-11D2-BE86-00A0C9A83DA1")]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("2D91EEA1-9932-11D2-BE86-00A0C9A83DA1")]
 public interface IFileSearchBand
 {
     [DispId(1), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, System.Reflection.DefaultMember("FinalBack"), Guid("0751C551-7568-41C9-8E5B-E22E38919236")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, System.Reflection.DefaultMember("FinalBack"), Guid("0751C551-7568-41C9-8E5B-E22E38919236")]
 public interface INewWDEvents : IWebWizardHost
 {
     [DispId(0), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4160), ComImport, Guid("1D2EFD50-75CE-11D1-B75A-00A0C90564FE")]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("1D2EFD50-75CE-11D1-B75A-00A0C90564FE")]
 public interface ISearchCommandExt
 {
     [DispId(1), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

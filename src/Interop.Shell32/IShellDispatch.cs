@@ -2,7 +2,7 @@ namespace Shell32;
 
 using System.Runtime.InteropServices;
 
-[TypeLibType(4176), ComImport, Guid("D8F015C0-C278-11CE-A49E-444553540000")]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("D8F015C0-C278-11CE-A49E-444553540000")]
 public interface IShellDispatch
 {
     [DispId(1610743808)]

@@ -6,7 +6,7 @@ namespace Shell32
     using System.Runtime.InteropServices;
 
     [DefaultMember("FinalBack")]
-    [ComImport, TypeLibType((short) 0x1040), Guid("18BCC359-4990-4BFB-B951-3C83702BE5F9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("18BCC359-4990-4BFB-B951-3C83702BE5F9")]
     public interface IWebWizardHost
     {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -38,7 +38,7 @@ namespace Shell32
         OFS_SERVERBACK = 2
     }
 
-    [ComImport, DefaultMember("MemberExists"), Guid("2D2307C8-7DB4-40D6-9100-D52AF4F97A5B"), TypeLibType((short) 0x12), ClassInterface((short) 0)]
+    [ComImport, DefaultMember("MemberExists"), Guid("2D2307C8-7DB4-40D6-9100-D52AF4F97A5B"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public class PassportClientServicesClass : IPassportClientServices, PassportClientServices
     {
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
@@ -57,7 +57,7 @@ namespace Shell32
         SCEE_SCOPEMISMATCH = 5
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("13709620-C279-11CE-A49E-444553540000"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("13709620-C279-11CE-A49E-444553540000"), ClassInterface(ClassInterfaceType.None)]
     public class ShellClass : IShellDispatch, Shell
     {
         [DispId(0x60020000)]
@@ -108,7 +108,7 @@ namespace Shell32
         public virtual extern void ControlPanelItem([MarshalAs(UnmanagedType.BStr), In] string szDir);
     }
 
-    [ComImport, DefaultMember("Name"), TypeLibType((short) 2), ClassInterface((short) 0), Guid("2FE352EA-FD1F-11D2-B1F4-00C04F8EEB3E")]
+    [ComImport, DefaultMember("Name"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("2FE352EA-FD1F-11D2-B1F4-00C04F8EEB3E")]
     public class ShellFolderItemClass : FolderItem2, ShellFolderItem
     {
         [DispId(0x60020000)]
@@ -147,7 +147,7 @@ namespace Shell32
         public virtual extern object ExtendedProperty([MarshalAs(UnmanagedType.BStr), In] string bstrPropName);
     }
 
-    [ComImport, Guid("62112AA1-EBE4-11CF-A5FB-0020AFE7292D"), ClassInterface((short) 0), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType((short) 2)]
+    [ComImport, Guid("62112AA1-EBE4-11CF-A5FB-0020AFE7292D"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ShellFolderViewClass : IShellFolderViewDual2, ShellFolderView, DShellFolderViewEvents_Event
     {
         [DispId(0x60020000)]
@@ -184,7 +184,7 @@ namespace Shell32
         public virtual extern event DShellFolderViewEvents_BeginDragEventHandler BeginDrag;
     }
 
-    [ComImport, Guid("9BA05971-F6A8-11CF-A442-00A0C90A8F39"), ClassInterface((short) 0), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType((short) 0x12)]
+    [ComImport, Guid("9BA05971-F6A8-11CF-A442-00A0C90A8F39"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
     public class ShellFolderViewOCClass : IFolderViewOC, ShellFolderViewOC, DShellFolderViewEvents_Event
     {
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -213,7 +213,7 @@ namespace Shell32
         SFVVO_WIN95CLASSIC = 0x40
     }
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("11219420-1768-11D1-95BE-00609797EA4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("11219420-1768-11D1-95BE-00609797EA4F")]
     public class ShellLinkObjectClass : IShellLinkDual, ShellLinkObject
     {
         [DispId(0x60020000)]
@@ -281,7 +281,7 @@ namespace Shell32
         ssfWINDOWS = 0x24
     }
 
-    [ComImport, ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), Guid("1820FED0-473E-11D0-A96C-00C04FD705A2"), TypeLibType((short) 0x12), ClassInterface((short) 0)]
+    [ComImport, ComSourceInterfaces("Shell32.DShellFolderViewEvents\0\0"), Guid("1820FED0-473E-11D0-A96C-00C04FD705A2"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None)]
     public class WebViewFolderContentsClass : IShellFolderViewDual, WebViewFolderContents, DShellFolderViewEvents_Event
     {
         [DispId(0x60020000)]
