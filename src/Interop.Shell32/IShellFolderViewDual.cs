@@ -11,42 +11,42 @@ namespace Shell32 {
     public interface IShellFolderViewDual {
         
         /// <returns>Application</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
         object Application {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>Parent</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
         object Parent {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>Folder</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
         Shell32.Folder Folder {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         /// <returns>FolderItems</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743811)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Shell32.FolderItems SelectedItems();
         
         /// <returns>FolderItem</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
         Shell32.FolderItem FocusedItem {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -54,7 +54,7 @@ namespace Shell32 {
         
         /// <param name="pvfi">IN parameter: pvfi</param>
         /// <param name="dwFlags">IN parameter: dwFlags</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743813)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectItem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvfi, [System.Runtime.InteropServices.InAttribute()] int dwFlags);
         
@@ -62,24 +62,24 @@ namespace Shell32 {
         /// <param name="vx">IN, OPTIONAL parameter: vx</param>
         /// <param name="vy">IN, OPTIONAL parameter: vy</param>
         /// <returns>string</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743814)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string PopupItemMenu([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shell32.FolderItem pfi, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vy);
         
         /// <returns>Script</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         object Script {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>int: ShellFolderViewOptions flags</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
         int ViewOptions {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -94,42 +94,42 @@ namespace Shell32 {
     public interface IShellFolderViewDual2 : Shell32.IShellFolderViewDual {
         
         /// <returns>Application</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
         object Application {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743808)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>Parent</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
         object Parent {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743809)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>Folder</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
         Shell32.Folder Folder {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743810)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
         
         /// <returns>FolderItems</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743811)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Shell32.FolderItems SelectedItems();
         
         /// <returns>FolderItem</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
         Shell32.FolderItem FocusedItem {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743812)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743812)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
@@ -137,7 +137,7 @@ namespace Shell32 {
         
         /// <param name="pvfi">IN parameter: pvfi</param>
         /// <param name="dwFlags">IN parameter: dwFlags</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743813)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743813)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectItem([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object pvfi, [System.Runtime.InteropServices.InAttribute()] int dwFlags);
         
@@ -145,42 +145,42 @@ namespace Shell32 {
         /// <param name="vx">IN, OPTIONAL parameter: vx</param>
         /// <param name="vy">IN, OPTIONAL parameter: vy</param>
         /// <returns>string</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743814)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743814)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string PopupItemMenu([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Shell32.FolderItem pfi, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vx, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vy);
         
         /// <returns>Script</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
         object Script {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743815)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743815)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         
         /// <returns>int: ShellFolderViewOptions flags</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
         int ViewOptions {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610743816)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610743816)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
         
         /// <returns>uint</returns>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
         uint CurrentViewMode {
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
-            [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809344)))]
+            [System.Runtime.InteropServices.DispIdAttribute(1610809344)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
         }
         
         /// <param name="iRelative">IN parameter: iRelative</param>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809346)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809346)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SelectItemRelative([System.Runtime.InteropServices.InAttribute()] int iRelative);
     }
